@@ -33,8 +33,7 @@ namespace taldario.HotFolderUnInstaller
             settingsManager.Settings = new HotFolderSettings();
 
             var settings = new HotFolderSettings();
-            var storage = new IniStorage(filePath);
-            settings.LoadData(storage, settingsManager.UpgradeSettings);
+            settings.LoadData(new IniStorage(filePath), settingsManager.UpgradeSettings);
 
             settingsManager.SaveSettings(settings);
         }
@@ -52,8 +51,7 @@ namespace taldario.HotFolderUnInstaller
             var settingsManager = new SettingsManager();
             settingsManager.LoadSettings();
 
-            var settings = new HotFolderSettings();
-            settingsManager.SaveSettings(settings);
+            settingsManager.SaveSettings(new HotFolderSettings());
         }
     }
 }
